@@ -3,9 +3,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
-
-using Facebook.Unity;
 
 public class GameControllerLevel1: GameControllerBaseClass {
   /// <summary>

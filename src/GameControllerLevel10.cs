@@ -160,7 +160,7 @@ public class GameControllerLevel10 : GameControllerBaseClass
 
                 // This label is matched exactly as spelled here. A key spelled any other way falls
                 // through with no collider enabled.
-                case "Fashlight":
+                case "Flashlight":
                     {
                         hiddenObjectsInThisGame[21].GetComponent<Collider2D>().enabled = true;
                     }

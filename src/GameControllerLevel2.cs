@@ -233,8 +233,7 @@ public class GameControllerLevel2 : GameControllerBaseClass
                     }
                     break;
 
-                // "Flashlight" is spelled differently from the matching label in level 10, so keys
-                // for the two levels cannot be copied between them unchanged.
+                // "Flashlight" is spelled as in level 10, though its slot differs there.
                 case "Flashlight":
                     {
                         hiddenObjectsInThisGame[34].GetComponent<Collider2D>().enabled = true;

@@ -10,6 +10,8 @@ public class MenusInWorlds
 	public GameObject worldMenu;
 	public GameObject settings;
 	public GameObject settingsSubMenu;
+	public GameObject characterMenu;
+	public GameObject rateUsMenu;
 }
 
 /// <summary>
