@@ -21,7 +21,7 @@ namespace UnityEngine
         public WWW(string url)
         {
             this.url = url;
-            download = Task.Run(() => Fetch(url));
+            download = Task.Factory.StartNew(() => Fetch(url), TaskCreationOptions.LongRunning);
         }
 
         public string url { get; }
@@ -52,7 +52,8 @@ namespace UnityEngine
             get { return new Texture2D { imageBytes = bytes }; }
         }
 
-        private static async Task<byte[]> Fetch(string url)
+        /// <summary>Runs on a thread of its own, so a busy thread pool never holds a download back.</summary>
+        private static byte[] Fetch(string url)
         {
             Uri uri = new Uri(url);
             string address;
@@ -60,26 +61,28 @@ namespace UnityEngine
             {
                 if (!address.StartsWith("http://") && !address.StartsWith("https://"))
                 {
-                    return await ReadFile(Path.Combine(address, Uri.UnescapeDataString(uri.AbsolutePath.TrimStart('/'))));
+                    return ReadFile(Path.Combine(address, Uri.UnescapeDataString(uri.AbsolutePath.TrimStart('/'))));
                 }
                 uri = new Uri(address.TrimEnd('/') + uri.PathAndQuery);
             }
             if (uri.IsFile)
             {
-                return await ReadFile(uri.LocalPath);
+                return ReadFile(uri.LocalPath);
             }
-            using (HttpResponseMessage response = await client.GetAsync(uri))
+            using (HttpResponseMessage response = client.Send(new HttpRequestMessage(HttpMethod.Get, uri)))
             {
                 if (!response.IsSuccessStatusCode)
                 {
                     throw new HttpRequestException((int)response.StatusCode + " " + response.ReasonPhrase);
                 }
-                return await response.Content.ReadAsByteArrayAsync();
+                MemoryStream body = new MemoryStream();
+                response.Content.ReadAsStream().CopyTo(body);
+                return body.ToArray();
             }
         }
 
         /// <summary>A folder answers with an empty body, as a server answers its root.</summary>
-        private static async Task<byte[]> ReadFile(string path)
+        private static byte[] ReadFile(string path)
         {
             if (Directory.Exists(path))
             {
@@ -89,7 +92,7 @@ namespace UnityEngine
             {
                 throw new FileNotFoundException("404 Not Found: " + path);
             }
-            return await File.ReadAllBytesAsync(path);
+            return File.ReadAllBytes(path);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Reflection.Emit;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -56,6 +57,10 @@ public abstract class GameTest
     {
         foreach (Type type in new[] { typeof(GeneralSettings), typeof(Variables), typeof(LanguageManager) })
         {
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public))
+            {
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            }
             DynamicMethod initializer = new DynamicMethod("Initialize" + type.Name, null, Type.EmptyTypes, type.Module, true);
             ILGenerator il = initializer.GetILGenerator();
             il.Emit(OpCodes.Call, type.TypeInitializer);
