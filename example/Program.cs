@@ -34,14 +34,15 @@ public static class Program
         CrossPromotion promo = UnityEngine.Object.FindObjectOfType<CrossPromotion>();
         Texture2D icon = promo.appImage.texture as Texture2D;
         Console.WriteLine("Promoted game: " + promo.appNameText.text + " (icon: " + (icon == null ? 0 : icon.imageBytes.Length) + " bytes)");
-        promo.OpenLink();
-        Console.WriteLine("Promo tapped, opened: " + Application.lastOpenedURL);
 
         AdManager ads = UnityEngine.Object.FindObjectOfType<AdManager>();
         ads.gameObject.SendMessage("BannerLoadedMessageFromAndroid", "true");
         Console.WriteLine("Banner loaded: exit buttons at " + ads.exitBtnSubMenu.anchoredPosition + ", " + ads.exitBtnLngMenu.anchoredPosition
             + ", " + ads.exitBtnSettingsMenu.anchoredPosition + "; menus at scale " + ads.levelMenu_1.transform.localScale
             + "; promo panel at " + ads.crossPromo.anchoredPosition);
+
+        promo.OpenLink();
+        Console.WriteLine("Promo tapped, opened: " + Application.lastOpenedURL);
 
         menu.LoadLevel(0);
         EngineHost.RunFrames(3, FrameSeconds);
