@@ -33,7 +33,7 @@ namespace UnityEngine
                 Time.time += frameSeconds;
                 foreach (MonoBehaviour behaviour in Live().Where(b => !b.started && b.awoken).ToList())
                 {
-                    if (Runs(behaviour) && !behaviour.started)
+                    if (Runs(behaviour))
                     {
                         behaviour.started = true;
                         Send(behaviour, "Start", null);
@@ -157,7 +157,7 @@ namespace UnityEngine
                 behaviour.awoken = true;
                 Send(behaviour, "Awake", null);
             }
-            if (behaviour.enabled && behaviour.gameObject.activeInHierarchy)
+            if (behaviour.enabled)
             {
                 Send(behaviour, "OnEnable", null);
             }
@@ -204,7 +204,10 @@ namespace UnityEngine
                     {
                         Disable(behaviour);
                     }
-                    StopCoroutines(c => c.owner == behaviour);
+                    else
+                    {
+                        StopCoroutines(c => c.owner == behaviour);
+                    }
                 }
                 destroyed.destroyed = true;
                 objects.Remove(destroyed);

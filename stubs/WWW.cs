@@ -20,11 +20,8 @@ namespace UnityEngine
 
         public WWW(string url)
         {
-            this.url = url;
             download = Task.Factory.StartNew(() => Fetch(url), TaskCreationOptions.LongRunning);
         }
-
-        public string url { get; }
 
         public bool isDone
         {
