@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// The program's start. Unity is not on this machine, so this plays its part through the stand-in engine: it boots
-/// the game, lets the menu settle, plays the ad plug-in's banner message and the player's taps, and prints what
+/// the game, lets the menu settle, plays the ad plug-in's banner message, the player's taps and quit, and prints what
 /// the game shows. Usage: dotnet run --project example -- [save folder, default example/save]
 /// </summary>
 public static class Program
@@ -60,6 +60,7 @@ public static class Program
             EngineHost.RunFrames(1, FrameSeconds);
         }
         Console.WriteLine("Level over. Scene: " + SceneManager.GetActiveScene().name);
+        EngineHost.Quit();
         return 0;
     }
 

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine's player loop and scene loading, with the two calls that only the host makes:
-// RunFrames (Start, Update, coroutines, then a pending scene load) and Tap (a touch that reaches OnMouseDown).
+// Stand-in for the Unity engine's player loop and scene loading, with the calls that only the host makes:
+// RunFrames (Start, Update, coroutines, then a pending scene load), Tap (a touch that reaches OnMouseDown) and Quit.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -78,6 +78,12 @@ namespace UnityEngine
                 Send(behaviour, "OnMouseDown", null);
             }
             return true;
+        }
+
+        /// <summary>The player quits: as Unity does then, the PlayerPrefs are saved.</summary>
+        public static void Quit()
+        {
+            PlayerPrefs.Save();
         }
 
         /// <summary>Clears every object, coroutine, scene handler and saved setting the stand-in holds.</summary>

@@ -32,5 +32,7 @@ public class StartTests : GameTest
         Assert.Contains("exit buttons at (50.0, -200.0)", printed);
         Assert.Contains("Scene: Level1" + Environment.NewLine + "Find: Wheel", printed);
         Assert.EndsWith("Find: Shackles" + Environment.NewLine + "Level over. Scene: Menu" + Environment.NewLine, printed);
+        Assert.Equal(1, SavedInt("levelTwoUnlocked"));
+        Assert.Equal(2, SavedInt("numberOfUnlockedLevelInWorldOne"));
     }
 }
