@@ -92,11 +92,6 @@ namespace UnityEngine
             Values.ints[key] = value;
         }
 
-        public static void SetFloat(string key, float value)
-        {
-            Values.floats[key] = value;
-        }
-
         public static void SetString(string key, string value)
         {
             Values.strings[key] = value;

@@ -335,14 +335,6 @@ namespace UnityEngine
         public string text { get; private set; }
     }
 
-    public static class Debug
-    {
-        public static void Log(object message)
-        {
-            Console.WriteLine(message);
-        }
-    }
-
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class HideInInspector : Attribute
     {
