@@ -126,7 +126,7 @@ public class CrossPromotion : MonoBehaviour
 		Dictionary<string, object> entry = (Dictionary<string, object>)list.ElementAt(1);
 		WWW jsonPicture = new WWW(entry["gameIconLink"].ToString());
 		yield return jsonPicture;
-		if (!jsonPicture.isDone)
+		if (!string.IsNullOrEmpty(jsonPicture.error))
 		{
 			for (int i = 0; i < crossPromoObjects.Length; i++)
 			{
@@ -136,8 +136,8 @@ public class CrossPromotion : MonoBehaviour
 				}
 			}
 			crossPromoAnimator.Play(crossPromoStateHash, -1, 0f);
+			yield break;
 		}
-		// The texture is assigned even on the hide path above, and the animator plays again below.
 		appImage.texture = jsonPicture.texture;
 		packageName = entry["packageName"].ToString();
 		Dictionary<string, object> dictionary = new Dictionary<string, object>();

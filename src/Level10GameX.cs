@@ -14,7 +14,7 @@ public class Level10GameX : LevelXGameXBaseClass {
 		
 		// Both identifiers are written before any object is touched. If a lookup below throws,
 		// base.Start() is never reached.
-		this.level = Enums.WorldLevels.LEVEL_5_TA;
+		this.level = Enums.WorldLevels.LEVEL_10;
 		this.levelTA = Enums.WorldLevels.LEVEL_10_TA;
 		
 		// Slot N must be the scene object that shows the named item. The array order is set

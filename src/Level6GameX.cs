@@ -8,9 +8,9 @@ public class Level6GameX : LevelXGameXBaseClass {
     /// </summary>
     protected override void Start () {
         // Level for the normal mode of this scene.
-        level = Enums.WorldLevels.LEVEL_1;
+        level = Enums.WorldLevels.LEVEL_6;
         // Level for the timed mode of this scene.
-        levelTA = Enums.WorldLevels.LEVEL_2;
+        levelTA = Enums.WorldLevels.LEVEL_6_TA;
         // The index must follow the order of hiddenObjectsInThisGame. Reordering either side
         // mislabels items. Slots 0 to 44 must exist, and each needs a HiddenObject component, or
         // this line throws.

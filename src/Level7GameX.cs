@@ -8,9 +8,9 @@ public class Level7GameX : LevelXGameXBaseClass {
     /// </summary>
     protected override void Start () {
         // Level for the normal mode of this scene.
-        level = Enums.WorldLevels.LEVEL_2_TA;
+        level = Enums.WorldLevels.LEVEL_7;
         // Level for the timed mode of this scene.
-        levelTA = Enums.WorldLevels.LEVEL_3;
+        levelTA = Enums.WorldLevels.LEVEL_7_TA;
         // The slot number ties each word to one object in hiddenObjectsInThisGame. Adding or
         // removing objects in the scene means renumbering these lines to match. Indices 0 to 44
         // must exist, each with a HiddenObject component.

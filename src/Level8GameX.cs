@@ -9,9 +9,9 @@ public class Level8GameX : LevelXGameXBaseClass {
     /// </summary>
     protected override void Start () {
         // Level for the normal mode of this scene.
-        level = Enums.WorldLevels.LEVEL_3_TA;
+        level = Enums.WorldLevels.LEVEL_8;
         // Level for the timed mode of this scene.
-        levelTA = Enums.WorldLevels.LEVEL_4;
+        levelTA = Enums.WorldLevels.LEVEL_8_TA;
         // Index n labels the nth entry of hiddenObjectsInThisGame, so word order and object order
         // must stay in step. The array must reach index 44, and every entry needs a HiddenObject
         // component, or an exception stops the setup before base.Start.

@@ -10,10 +10,10 @@ public class Level9GameX : LevelXGameXBaseClass
     //These lines initialize the class.
     protected override void Start()
     {
-        // Sets which world level this scene is and which level follows it; both must be assigned
+        // Sets this scene's world level and its timed-mode level; both must be assigned
         // before base.Start(), which runs the shared setup and comes last in this method.
-        level = Enums.WorldLevels.LEVEL_4_TA;
-        levelTA = Enums.WorldLevels.LEVEL_5;
+        level = Enums.WorldLevels.LEVEL_9;
+        levelTA = Enums.WorldLevels.LEVEL_9_TA;
         //These lines set the translated values of the hidden objects.
         gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.hat;
         gameController.hiddenObjectsInThisGame[1].GetComponent<HiddenObject>().translatedWord = LanguageManager.notebook;

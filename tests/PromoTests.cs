@@ -41,7 +41,10 @@ public class PromoTests : GameTest
     [Fact]
     public void WhenOnlyTheListFailsThePanelShowsTheBundledCopy()
     {
-        WWW.hostAddresses["promo.example"] = Directory.CreateTempSubdirectory("empty-promo-").FullName;
+        string iconsOnly = Directory.CreateTempSubdirectory("icons-only-promo-").FullName;
+        Directory.CreateDirectory(Path.Combine(iconsOnly, "content/HiddenObject/icons"));
+        File.Copy(Path.Combine(promoServer, "content/HiddenObject/icons/mystery_manor.png"), Path.Combine(iconsOnly, "content/HiddenObject/icons/hidden_garden_classic.png"));
+        WWW.hostAddresses["promo.example"] = iconsOnly;
 
         BootToMenu();
         Run(0.5f);
