@@ -22,9 +22,9 @@ public class AdManager : MonoBehaviour
 
 	public RectTransform crossPromo;
 
-	private Vector3 tempVector = new Vector3(0.8f, 0.8f, 0.8f);
+	private Vector3 menuScaleWithBanner = new Vector3(0.8f, 0.8f, 0.8f);
 
-	private Vector2 tempVector2 = new Vector2(0f, -65f);
+	private Vector2 levelMenuPositionWithBanner = new Vector2(0f, -65f);
 
 	public void BannerLoadedMessageFromAndroid(string bannerLoaded)
 	{
@@ -34,17 +34,14 @@ public class AdManager : MonoBehaviour
 		{
 			// Everything shrinks to 80% scale so the banner has room; the layout is never restored
 			// when a later message reports no banner.
-			logo.transform.localScale = tempVector;
-			worldMenu.transform.localScale = tempVector;
-			levelMenu_1.transform.localScale = tempVector;
-			levelMenu_2.transform.localScale = tempVector;
-			rectLevel_1.anchoredPosition = tempVector2;
-			rectLevel_2.anchoredPosition = tempVector2;
+			logo.transform.localScale = menuScaleWithBanner;
+			worldMenu.transform.localScale = menuScaleWithBanner;
+			levelMenu_1.transform.localScale = menuScaleWithBanner;
+			levelMenu_2.transform.localScale = menuScaleWithBanner;
+			rectLevel_1.anchoredPosition = levelMenuPositionWithBanner;
+			rectLevel_2.anchoredPosition = levelMenuPositionWithBanner;
 			// The chained assignments put all three exit buttons at (50, -200).
-			RectTransform rectTransform = exitBtnSubMenu;
-			Vector2 vector = (exitBtnSettingsMenu.anchoredPosition = new Vector2(50f, -200f));
-			Vector2 vector3 = (exitBtnLngMenu.anchoredPosition = vector);
-			rectTransform.anchoredPosition = vector3;
+			exitBtnSubMenu.anchoredPosition = exitBtnLngMenu.anchoredPosition = exitBtnSettingsMenu.anchoredPosition = new Vector2(50f, -200f);
 			// The cross-promo panel grows to 1.4x and moves right, instead of shrinking with the
 			// menus.
 			crossPromo.transform.localScale = new Vector3(1.4f, 1.4f, 1.4f);
