@@ -18,9 +18,9 @@ public class CrossPromotion : MonoBehaviour
 
 	private string url;
 
-	private string aset;
+	private string jsonText;
 
-	private TextAsset aset2;
+	private TextAsset bundledJson;
 
 	private string packageName;
 
@@ -98,14 +98,14 @@ public class CrossPromotion : MonoBehaviour
 		yield return www;
 		if (www.error == null)
 		{
-			aset = www.text;
+			jsonText = www.text;
 		}
 		else
 		{
-			// Fallback copy under Resources; a missing asset makes aset2 null and the next line
+			// Fallback copy under Resources; a missing asset makes bundledJson null and the next line
 			// throws.
-			aset2 = (TextAsset)Resources.Load("JSON/CrossPromotion/cross_promotion_hidden_objects");
-			aset = aset2.text;
+			bundledJson = (TextAsset)Resources.Load("JSON/CrossPromotion/cross_promotion_hidden_objects");
+			jsonText = bundledJson.text;
 		}
 		Variables.isInternetOn = true;
 		StartCoroutine("ParseJSONElements");
@@ -113,13 +113,13 @@ public class CrossPromotion : MonoBehaviour
 
 	private IEnumerator ParseJSONElements()
 	{
-		Dictionary<string, object> gamesDict2 = Json.Deserialize(aset) as Dictionary<string, object>;
+		Dictionary<string, object> gamesDict = Json.Deserialize(jsonText) as Dictionary<string, object>;
 		List<object> list = new List<object>();
-		object value;
+		object games;
 		// A missing "game" key leaves the list empty, and ElementAt(1) then throws.
-		if (gamesDict2.TryGetValue("game", out value))
+		if (gamesDict.TryGetValue("game", out games))
 		{
-			list = (List<object>)value;
+			list = (List<object>)games;
 		}
 		
 		// Always shows the second entry, so the list needs at least two games.
@@ -140,13 +140,13 @@ public class CrossPromotion : MonoBehaviour
 		}
 		appImage.texture = jsonPicture.texture;
 		packageName = entry["packageName"].ToString();
-		Dictionary<string, object> dictionary = new Dictionary<string, object>();
-		object value2;
-		if (entry.TryGetValue("gameTitle", out value2))
+		Dictionary<string, object> gamesTitleDict = new Dictionary<string, object>();
+		object gameTitle;
+		if (entry.TryGetValue("gameTitle", out gameTitle))
 		{
-			dictionary = (Dictionary<string, object>)value2;
+			gamesTitleDict = (Dictionary<string, object>)gameTitle;
 		}
-		SetAppNameText(dictionary);
+		SetAppNameText(gamesTitleDict);
 		crossPromoAnimator.Play(crossPromoStateHash, -1, 0f);
 	}
 
