@@ -9,8 +9,6 @@ using System.Linq;
 /// </summary>
 public class GameControllerLevel9 : GameControllerBaseClass
 {
-    private static Dictionary<string, int> di;
-
     protected override void Awake()
     {
         base.Awake();
